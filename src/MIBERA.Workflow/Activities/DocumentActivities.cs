@@ -44,8 +44,7 @@ namespace MIBERA.Workflow.Activities
         protected override ActivityExecutionStatus Execute(ActivityExecutionContext executionContext)
         {
             base.Execute(executionContext);
-            Employee employee = Employee.Find(EmployeeName);
-            Employee.Send(executionContext, EmployeeName, employee == null ? null : employee.Email);
+            Employee.Send(executionContext, EmployeeName);
             return ActivityExecutionStatus.Closed;
         }
     }

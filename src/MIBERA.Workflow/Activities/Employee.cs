@@ -39,5 +39,12 @@ namespace MIBERA.Workflow.Activities
         {
             executionContext.GetService<IDocumentService>().SendDocument(WorkflowEnvironment.WorkflowInstanceId, userName, userEmail);
         }
+
+        // The same, with the user's e-mail from the directory where it is known.
+        public static void Send(ActivityExecutionContext executionContext, string userName)
+        {
+            Employee employee = Find(userName);
+            Send(executionContext, userName, employee == null ? null : employee.Email);
+        }
     }
 }

@@ -66,9 +66,7 @@ namespace MIBERA.Workflow.Activities
     {
         protected override ActivityExecutionStatus Execute(ActivityExecutionContext executionContext)
         {
-            string initiator = (string)SquentialWF.Of(this)["Initiator"];
-            Employee employee = Employee.Find(initiator);
-            Employee.Send(executionContext, initiator, employee == null ? null : employee.Email);
+            Employee.Send(executionContext, (string)SquentialWF.Of(this)["Initiator"]);
             return ActivityExecutionStatus.Closed;
         }
     }
