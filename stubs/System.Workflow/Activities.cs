@@ -75,6 +75,7 @@ namespace System.Workflow.Activities
     {
     }
 
+    [Serializable]
     public class ExternalDataEventArgs : EventArgs
     {
         public ExternalDataEventArgs(Guid instanceId)
@@ -127,6 +128,8 @@ namespace System.Workflow.Activities
 
             public void Raise(object sender, ExternalDataEventArgs e)
             {
+                if (!e.GetType().IsSerializable)
+                    throw new InvalidOperationException("The event arguments " + e.GetType().FullName + " are not serializable");
                 exchange.Runtime.Deliver(e.InstanceId, interfaceType, eventName, e);
             }
         }

@@ -13,6 +13,7 @@ namespace MIBERA.Workflow.DocumentBase
     {
     }
 
+    [Serializable]
     public class DocumentEventArgs : ExternalDataEventArgs
     {
         public DocumentEventArgs(Guid instanceId, IDocument document) : base(instanceId)
