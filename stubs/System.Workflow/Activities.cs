@@ -56,17 +56,23 @@ namespace System.Workflow.Activities
         {
         }
 
-        // Called once the event has arrived.
+        // Executing until the event has arrived, then Closed.
         protected internal override ActivityExecutionStatus Execute(ActivityExecutionContext executionContext)
         {
+            if (Received == null)
+                return ActivityExecutionStatus.Executing;
             OnInvoked(Received);
             return ActivityExecutionStatus.Closed;
         }
 
+        // Executes again once the event has arrived.
         internal override async Task RunAsync(ActivityExecutionContext context)
         {
-            await context.Instance.WaitForAny(new[] { this });
-            Execute(context);
+            if (Execute(context) == ActivityExecutionStatus.Executing)
+            {
+                await context.Instance.WaitForAny(new[] { this });
+                Execute(context);
+            }
         }
     }
 

@@ -88,7 +88,8 @@ namespace System.Workflow.ComponentModel
 
     public enum ActivityExecutionStatus
     {
-        Closed
+        Closed,
+        Executing
     }
 
     public sealed class ActivityExecutionContext : IServiceProvider

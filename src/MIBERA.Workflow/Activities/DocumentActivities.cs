@@ -43,9 +43,10 @@ namespace MIBERA.Workflow.Activities
 
         protected override ActivityExecutionStatus Execute(ActivityExecutionContext executionContext)
         {
-            base.Execute(executionContext);
-            Employee.Send(executionContext, EmployeeName);
-            return ActivityExecutionStatus.Closed;
+            ActivityExecutionStatus status = base.Execute(executionContext);
+            if (status == ActivityExecutionStatus.Closed)
+                Employee.Send(executionContext, EmployeeName);
+            return status;
         }
     }
 }
